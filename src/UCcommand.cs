@@ -81,7 +81,7 @@ namespace Torvanor.ManageTool {
             TT_Main.Popup += new PopupEventHandler(TT_Main_Popup);
 
             // GetType() returns the runtime type, so a derived page reports its own class name.
-            _text = this.GetType().Name.ToString();
+            _text = this.GetType().Name;
             // This reads the base label before any derived InitializeComponent runs, so it stays
             // "Command" unless CommandName is set later.
             _CommandName = LB_CommandTitle.Text;
@@ -247,7 +247,6 @@ namespace Torvanor.ManageTool {
             if (File.Exists(_ToolTipsFilePath)) {
                 string controlAndCommand = "";                
                 
-                XmlNode xNode = null;
                 try {
                     
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -261,8 +260,6 @@ namespace Torvanor.ManageTool {
 
                     foreach (XmlNode xn in xnl)
                     {
-                        xNode = xn;
-
                         // 根据“命令名_控件ID”字符串获取控件
                         controlAndCommand = string.Format("{0}_{1}", xn.Attributes["Command"].Value, xn.Attributes["ControlID"].Value);
 
@@ -299,7 +296,6 @@ namespace Torvanor.ManageTool {
             if (File.Exists(xmlFilePath)) {
                 string controlAndCommand = "";
 
-                XmlNode xNode = null;
                 try {
 
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -310,8 +306,6 @@ namespace Torvanor.ManageTool {
                     XmlNodeList xnl = root.SelectNodes("/ManageTool/ToolTips/ToolTip");
 
                     foreach (XmlNode xn in xnl) {
-                        xNode = xn;
-
                         // 根据“命令名_控件ID”字符串获取控件
                         controlAndCommand = string.Format("{0}_{1}", xn.Attributes["Command"].Value, xn.Attributes["ControlID"].Value);
 

@@ -38,7 +38,7 @@ namespace Torvanor.ManageTool {
 			InitializeComponent();
 
 			// Text defaults to the runtime class name; CommandName is fixed text.
-			_text = this.GetType().Name.ToString();
+			_text = this.GetType().Name;
 			_CommandName = "Brief Description";
 		}
 
