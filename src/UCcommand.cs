@@ -135,16 +135,16 @@ namespace Torvanor.ManageTool {
                 _UpdatedCommand_List = value;
             }
         }
+        /// <summary>
+        /// Defaults to 1 through the protected _MaxCommandCount field; derived pages change it
+        /// there.
+        /// </summary>
         public int MaxCommandCount {
             get {
                 return _MaxCommandCount;
             }
         }
 
-        /// <summary>
-        /// Defaults to 1 through the protected _MaxCommandCount field; derived pages change it
-        /// there.
-        /// </summary>
         public int CommandIndex {
             get {
                 return _CommandIndex;
